@@ -509,10 +509,10 @@ public class Nesneler : Singleton<Nesneler>
         for (int i = 0; i < DilDegiskenleri.Length; i++)
         {
             DilDegiskenleri[i].text = tr[i];
-            // DilGecici records the language being previewed. AyarKaydetBtn later commits it to
-            // DilDegeri.
-            DilGecici = 0;
         }
+        // DilGecici records the language being previewed. AyarKaydetBtn later commits it to
+        // DilDegeri.
+        DilGecici = 0;
 
         Bicak = "Bıçak sahibi ";
         Tabanca = "Tabanca sahibi ";
@@ -579,8 +579,8 @@ public class Nesneler : Singleton<Nesneler>
         for (int i = 0; i < DilDegiskenleri.Length; i++)
         {
             DilDegiskenleri[i].text = en[i];
-            DilGecici = 1;
         }
+        DilGecici = 1;
         Bicak = "Knife holder ";
         Tabanca = "Gun holder ";
         Tufek = "Rifle holder ";
@@ -646,8 +646,8 @@ public class Nesneler : Singleton<Nesneler>
         for (int i = 0; i < DilDegiskenleri.Length; i++)
         {
             DilDegiskenleri[i].text = ru[i];
-            DilGecici = 2;
         }
+        DilGecici = 2;
         Bicak = "Держатель ножа ";
         Tabanca = "Держатель пистолета ";
         Tufek = "Держатель винтовки ";
@@ -4828,6 +4828,7 @@ public class Nesneler : Singleton<Nesneler>
         PlayerPrefs.SetString("evdurumu", evdurumu);
         PlayerPrefs.SetString("tasitdurumu", tasitdurumu);
         PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
+        PlayerPrefs.SetString("statudurumu", statudurumu);
         PlayerPrefs.Save();
     }
 
@@ -6430,7 +6431,7 @@ public class Nesneler : Singleton<Nesneler>
     }
     /// <summary>
     /// Each reel changes 13 times at 0.1-second intervals, so three reels take about 3.9 seconds.
-    /// Random.Range(0, 6) gives indices 0 to 5.
+    /// Random.Range(0, 7) gives indices 0 to 6, one for each of the 7 symbols.
     /// </summary>
     IEnumerator Wait()
     {
@@ -6439,19 +6440,19 @@ public class Nesneler : Singleton<Nesneler>
 
         for (int i = 0; i < 13; i++)
         {
-            random1 = Random.Range(0, 6);
+            random1 = Random.Range(0, 7);
             Slot1.sprite = Sprite[random1];
             yield return new WaitForSeconds(0.1f);
         }
         for (int i = 0; i < 13; i++)
         {
-            random2 = Random.Range(0, 6);
+            random2 = Random.Range(0, 7);
             Slot2.sprite = Sprite[random2];
             yield return new WaitForSeconds(0.1f);
         }
         for (int i = 0; i < 13; i++)
         {
-            random3 = Random.Range(0, 6);
+            random3 = Random.Range(0, 7);
             Slot3.sprite = Sprite[random3];
             yield return new WaitForSeconds(0.1f);
 
@@ -6569,7 +6570,7 @@ public class Nesneler : Singleton<Nesneler>
     }
 
     /// <summary>
-    /// Random.Range(0, 5) gives faces at indices 0 to 4. Matching dice pay 5 times the bet: a bet
+    /// Random.Range(0, 6) gives faces at indices 0 to 5. Matching dice pay 5 times the bet: a bet
     /// of 10 returns 50, a net gain of 40.
     /// </summary>
     IEnumerator Wait1()
@@ -6579,13 +6580,13 @@ public class Nesneler : Singleton<Nesneler>
 
         for (int i = 0; i < 13; i++)
         {
-            randoma1 = Random.Range(0, 5);
+            randoma1 = Random.Range(0, 6);
             Zar1.sprite = SpriteZar[randoma1];
             yield return new WaitForSeconds(0.1f);
         }
         for (int i = 0; i < 13; i++)
         {
-            randoma2 = Random.Range(0, 5);
+            randoma2 = Random.Range(0, 6);
             Zar2.sprite = SpriteZar[randoma2];
             yield return new WaitForSeconds(0.1f);
         }
