@@ -4814,6 +4814,7 @@ public class Nesneler : Singleton<Nesneler>
         PlayerPrefs.SetFloat("gun", gun);
         PlayerPrefs.SetFloat("ay", ay);
         PlayerPrefs.SetFloat("yil", yil);
+        PlayerPrefs.SetFloat("zaman", zaman);
         PlayerPrefs.SetFloat("yas", yas);
         PlayerPrefs.SetInt("IlkGirisKontrol", IlkGirisKontrol);
         PlayerPrefs.SetInt("nakit", nakit);

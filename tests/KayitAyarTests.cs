@@ -4,7 +4,7 @@ using Xunit;
 public class KayitAyarTests
 {
     // Job 2: SaveData every second and GenelKayit on a purchase; a game restarted without quitting
-    // loads them back, its status too.
+    // loads them back, its status and the day too.
     [Fact]
     public void Job02_RestartedGameResumesItsSave()
     {
@@ -12,7 +12,7 @@ public class KayitAyarTests
         oyun.AddElmas(100);
         oyun.OnbinNakit();
         oyun.BicakAl();
-        Scene.Wait(1.1);
+        Scene.Wait(3.0);
         EngineLoop.Kill();
 
         Nesneler devam = Scene.Build();
@@ -21,6 +21,7 @@ public class KayitAyarTests
         Assert.True(devam.BicakDurumu);
         Assert.Equal(9510, devam.nakit);
         Assert.Equal(60, devam.elmas);
+        Assert.Equal(4, devam.gun);
         Assert.Equal("HOMELESS", devam.AnlikStatu.text);
     }
 
