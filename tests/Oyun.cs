@@ -1,4 +1,6 @@
+using System;
 using System.Globalization;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -19,5 +21,24 @@ static class Oyun
         Nesneler oyun = Scene.Build();
         EngineLoop.Frame(Scene.FrameSeconds);
         return oyun;
+    }
+
+    /// <summary>
+    /// What the engine's stand-in prints while the action runs.
+    /// </summary>
+    public static string Yazilan(Action eylem)
+    {
+        TextWriter onceki = Console.Out;
+        StringWriter yazilan = new StringWriter();
+        Console.SetOut(yazilan);
+        try
+        {
+            eylem();
+        }
+        finally
+        {
+            Console.SetOut(onceki);
+        }
+        return yazilan.ToString();
     }
 }

@@ -1,0 +1,65 @@
+using System;
+using Xunit;
+
+public class BankaTests
+{
+    // Job 18: the amounts typed move cash into the bank and back, clearing the field.
+    [Fact]
+    public void Job18_TransfersMoveTheTypedAmount()
+    {
+        Nesneler oyun = Oyun.Yeni();
+        oyun.NakitTI.text = "8";
+        oyun.NakitToBanka();
+        Assert.Equal(2, oyun.nakit);
+        Assert.Equal(8, oyun.banka);
+        Assert.Equal("", oyun.NakitTI.text);
+        Assert.Equal("Transfer from Cash to Bank", ((UnityEngine.UI.Text)oyun.NakitTI.placeholder).text);
+
+        oyun.BankaTI.text = "5";
+        oyun.BankaToNakit();
+        Assert.Equal(7, oyun.nakit);
+        Assert.Equal(3, oyun.banka);
+        Assert.Equal("TRANSFER SUCCESSFUL", oyun.AltBildirim);
+    }
+
+    // A negative, zero, too large or empty amount moves nothing.
+    [Fact]
+    public void BadAmountsMoveNothing()
+    {
+        Nesneler oyun = Oyun.Yeni();
+        oyun.NakitTI.text = "-5";
+        oyun.NakitToBanka();
+        Assert.Equal("Can't take a negative value.", oyun.AltBildirim);
+        oyun.BankaTI.text = "0";
+        oyun.BankaToNakit();
+        Assert.Equal("Transfer failed. Out of balance", oyun.AltBildirim);
+        oyun.AltBildirim = "";
+        oyun.NakitTI.text = "11";
+        oyun.NakitToBanka();
+        Assert.Equal("Transfer failed. Out of balance", oyun.AltBildirim);
+        oyun.BankaTI.text = "";
+        Assert.Throws<FormatException>(oyun.BankaToNakit);
+        Assert.Equal(10, oyun.nakit);
+        Assert.Equal(0, oyun.banka);
+    }
+
+    // Interest every 30 s adds banka divided by 20, by 10 after the 10% upgrade, by 5 after the 20%.
+    [Fact]
+    public void InterestDivisorIs20Then10Then5()
+    {
+        Nesneler oyun = Oyun.Yeni();
+        oyun.elmas = 150;
+        void Faiz(int artis, string oran)
+        {
+            oyun.banka = 1000;
+            Scene.Wait(30.0);
+            Assert.Equal(1000 + artis, oyun.banka);
+            Assert.EndsWith("Interest rate of " + oran, oyun.BankaFaizText.text);
+        }
+        Faiz(50, "5%");
+        oyun.Yuzde10FaizAl();
+        Faiz(100, "10%");
+        oyun.Yuzde20FaizAl();
+        Faiz(200, "20%");
+    }
+}
