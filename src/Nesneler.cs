@@ -1276,7 +1276,7 @@ public class Nesneler : Singleton<Nesneler>
 
     /// <summary>
     /// Costs Yuzde20FaizUcret diamonds and sets the interest divisor to 5, which adds banka/5 per
-    /// tick. The 10 flag is also set so both upgrades show as owned.
+    /// tick. The 10 flag is also set and saved, so both upgrades show as owned.
     /// </summary>
     public void Yuzde20FaizAl()
     {
@@ -1299,6 +1299,7 @@ public class Nesneler : Singleton<Nesneler>
             BildirimClass(1);
             Yuzde10Faiz = true;
             Yuzde20Faiz = true;
+            PlayerPrefs.SetInt("Yuzde10Faiz", Yuzde10Faiz == false ? 0 : 1);
             PlayerPrefs.SetInt("Yuzde20Faiz", Yuzde20Faiz == false ? 0 : 1);
             PlayerPrefs.SetInt("BankaFaizOrani", BankaFaizOrani);
         }
@@ -3430,13 +3431,13 @@ public class Nesneler : Singleton<Nesneler>
     /// <summary>
     /// BankaFaizOrani is a divisor, not a percentage. Integer division is used, so a balance of
     /// 1000 gains 50 with divisor 20, 100 with 10 and 200 with 5. With divisor 20, balances under
-    /// 20 gain nothing. A divisor of 0 disables interest.
+    /// 20 gain nothing. A divisor of 0 disables interest. Interest stops at the 1,999,999,999 cap.
     /// </summary>
     void BankaFaiz()
     {
         if (banka > 0 && BankaFaizOrani > 0)
         {
-            banka += banka / BankaFaizOrani;
+            banka += System.Math.Min(banka / BankaFaizOrani, 1999999999 - banka);
         }
     }
 
@@ -5498,7 +5499,7 @@ public class Nesneler : Singleton<Nesneler>
         }
         // Cash and bank are capped at 1,999,999,999. This leaves about 147 million of headroom
         // below int.MaxValue (2,147,483,647) for a single addition before the next frame clamps
-        // again.
+        // again. Bank interest, which can add more, stops at the cap itself.
         if (nakit > 1999999999)
         {
             nakit = 1999999999;

@@ -62,4 +62,34 @@ public class BankaTests
         oyun.Yuzde20FaizAl();
         Faiz(200, "20%");
     }
+
+    // Interest near the cap stops at it instead of wrapping past int.
+    [Fact]
+    public void InterestStopsAtTheCap()
+    {
+        Nesneler oyun = Oyun.Yeni();
+        oyun.elmas = 100;
+        oyun.Yuzde20FaizAl();
+        oyun.banka = 1900000000;
+        Scene.Wait(30.0);
+        Assert.Equal(1999999999, oyun.banka);
+    }
+
+    // The 20% upgrade alone keeps its 10% flag over a restart, so buying 10% later changes nothing.
+    [Fact]
+    public void TwentyPercentSurvivesARestart()
+    {
+        Nesneler oyun = Oyun.Yeni();
+        oyun.elmas = 150;
+        oyun.Yuzde20FaizAl();
+        Scene.Wait(2.0);
+        UnityEngine.EngineLoop.Kill();
+
+        Nesneler devam = Scene.Build();
+        Scene.Wait(0.1);
+        devam.Yuzde10FaizAl();
+        Scene.Wait(0.1);
+        Assert.Equal(50, devam.elmas);
+        Assert.EndsWith("Interest rate of 20%", devam.BankaFaizText.text);
+    }
 }
