@@ -323,6 +323,7 @@ public class Nesneler : Singleton<Nesneler>
         {
             SesSlider.value = 1;
         }
+        ArkaPlanSes.volume = SesSlider.value;
 
         // IlkGirisKontrol is 1 once a game has been started and 0 on a fresh install. Update
         // writes it as 1 when it initialises a new game.
@@ -924,7 +925,7 @@ public class Nesneler : Singleton<Nesneler>
 
     private void OnApplicationQuit()
     {
-        PlayerPrefs.DeleteAll();
+        SaveData();
     }
 
     /// <summary>
@@ -1053,6 +1054,7 @@ public class Nesneler : Singleton<Nesneler>
         BildirimClass(2);
         PolisCanvasControl = false;
         PlayerPrefs.SetInt("PolisCanvasControl", PolisCanvasControl == false ? 0 : 1);
+        GenelKayit();
     }
 
     /// <summary>
@@ -2498,7 +2500,7 @@ public class Nesneler : Singleton<Nesneler>
                 AltBildirim = ("Вы закончили начальную школу");
             }
             egitimdurumu = IlkokulS;
-            PlayerPrefs.GetString("egitimdurumu", egitimdurumu);
+            PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
             BildirimClass(1);
             GenelKayit();
         }
@@ -2557,7 +2559,7 @@ public class Nesneler : Singleton<Nesneler>
                 AltBildirim = ("Ты выпускник средней школы");
             }
             egitimdurumu = OrtaokulS;
-            PlayerPrefs.GetString("egitimdurumu", egitimdurumu);
+            PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
             BildirimClass(1);
             GenelKayit();
         }
@@ -2630,7 +2632,7 @@ public class Nesneler : Singleton<Nesneler>
                 AltBildirim = ("Ты окончил школу");
             }
             egitimdurumu = LiseS;
-            PlayerPrefs.GetString("egitimdurumu", egitimdurumu);
+            PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
             BildirimClass(1);
             GenelKayit();
         }
@@ -2703,7 +2705,7 @@ public class Nesneler : Singleton<Nesneler>
                 AltBildirim = ("Вы получили диплом");
             }
             egitimdurumu = OnlisansS;
-            PlayerPrefs.GetString("egitimdurumu", egitimdurumu);
+            PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
             BildirimClass(1);
             GenelKayit();
         }
@@ -2776,7 +2778,7 @@ public class Nesneler : Singleton<Nesneler>
                 AltBildirim = ("Вы выпускник бакалавриата");
             }
             egitimdurumu = LisansS;
-            PlayerPrefs.GetString("egitimdurumu", egitimdurumu);
+            PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
             BildirimClass(1);
             GenelKayit();
         }
@@ -2849,7 +2851,7 @@ public class Nesneler : Singleton<Nesneler>
                 AltBildirim = ("Вы выпускник магистратуры");
             }
             egitimdurumu = YukseklisansS;
-            PlayerPrefs.GetString("egitimdurumu", egitimdurumu);
+            PlayerPrefs.SetString("egitimdurumu", egitimdurumu);
             BildirimClass(1);
             GenelKayit();
         }
@@ -2927,7 +2929,7 @@ public class Nesneler : Singleton<Nesneler>
             {
                 AltBildirim = ("Ты купил велосипед.");
             }
-            PlayerPrefs.GetString("tasitdurumu", tasitdurumu);
+            PlayerPrefs.SetString("tasitdurumu", tasitdurumu);
             BildirimClass(1);
         }
         else if (BisikletDurumu == true)
@@ -2983,7 +2985,7 @@ public class Nesneler : Singleton<Nesneler>
             {
                 AltBildirim = ("Ты купил мотоцикл");
             }
-            PlayerPrefs.GetString("tasitdurumu", tasitdurumu);
+            PlayerPrefs.SetString("tasitdurumu", tasitdurumu);
             GenelKayit();
             BildirimClass(1);
         }
@@ -3311,12 +3313,13 @@ public class Nesneler : Singleton<Nesneler>
     /// </summary>
     public void BankaToNakit()
     {
-        // The amount must be greater than 0 and no more than the bank balance. Zero falls through
-        // to the "insufficient balance" message.
-        if (int.Parse(BankaTI.text) <= banka && int.Parse(BankaTI.text) > 0)
+        // The amount must be greater than 0 and no more than the bank balance. Zero, or a field
+        // that holds no whole number, falls through to the "insufficient balance" message.
+        int.TryParse(BankaTI.text, out int miktar);
+        if (miktar <= banka && miktar > 0)
         {
-            banka -= int.Parse(BankaTI.text);
-            nakit += int.Parse(BankaTI.text);
+            banka -= miktar;
+            nakit += System.Math.Min(miktar, 1999999999 - nakit);
             BankaTI.text = string.Empty;
             if (DilDegeri == 0)
             {
@@ -3335,7 +3338,7 @@ public class Nesneler : Singleton<Nesneler>
             }
             BildirimClass(1);
         }
-        else if (int.Parse(BankaTI.text) < 0)
+        else if (miktar < 0)
         {
             if (DilDegeri == 0)
             {
@@ -3371,11 +3374,13 @@ public class Nesneler : Singleton<Nesneler>
 
     public void NakitToBanka()
     {
-        // The amount must be greater than 0 and no more than the cash on hand.
-        if (int.Parse(NakitTI.text) <= nakit && int.Parse(NakitTI.text) > 0)
+        // The amount must be greater than 0 and no more than the cash on hand. Zero, or a field
+        // that holds no whole number, falls through to the "insufficient balance" message.
+        int.TryParse(NakitTI.text, out int miktar);
+        if (miktar <= nakit && miktar > 0)
         {
-            nakit -= int.Parse(NakitTI.text);
-            banka += int.Parse(NakitTI.text);
+            nakit -= miktar;
+            banka += System.Math.Min(miktar, 1999999999 - banka);
             NakitTI.text = string.Empty;
             if (DilDegeri == 0)
             {
@@ -3394,7 +3399,7 @@ public class Nesneler : Singleton<Nesneler>
             }
             BildirimClass(1);
         }
-        else if (int.Parse(NakitTI.text) < 0)
+        else if (miktar < 0)
         {
             if (DilDegeri == 0)
             {
@@ -4808,7 +4813,7 @@ public class Nesneler : Singleton<Nesneler>
 
     /// <summary>
     /// Saves the frequently changing stats and status strings, then flushes PlayerPrefs to disk.
-    /// This runs every second.
+    /// This runs every second and when the app quits.
     /// </summary>
     void SaveData()
     {
@@ -5499,7 +5504,7 @@ public class Nesneler : Singleton<Nesneler>
         }
         // Cash and bank are capped at 1,999,999,999. This leaves about 147 million of headroom
         // below int.MaxValue (2,147,483,647) for a single addition before the next frame clamps
-        // again. Bank interest, which can add more, stops at the cap itself.
+        // again. Bank interest and transfers, which can add more, stop at the cap themselves.
         if (nakit > 1999999999)
         {
             nakit = 1999999999;
@@ -6182,6 +6187,10 @@ public class Nesneler : Singleton<Nesneler>
             SifreEgitimB = false;
             Yuzde10Faiz = false;
             Yuzde20Faiz = false;
+            BankaFaizOrani = 20;
+            PlayerPrefs.SetInt("Yuzde10Faiz", Yuzde10Faiz == false ? 0 : 1);
+            PlayerPrefs.SetInt("Yuzde20Faiz", Yuzde20Faiz == false ? 0 : 1);
+            PlayerPrefs.SetInt("BankaFaizOrani", BankaFaizOrani);
             if (DilDegeri == 0)
             {
                 AltBildirim = ("ÖLDÜN!");

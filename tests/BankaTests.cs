@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 public class BankaTests
@@ -20,9 +19,18 @@ public class BankaTests
         Assert.Equal(7, oyun.nakit);
         Assert.Equal(3, oyun.banka);
         Assert.Equal("TRANSFER SUCCESSFUL", oyun.AltBildirim);
+
+        // A transfer onto a side near its cap stops at the cap instead of wrapping past int.
+        oyun.nakit = 1000000000;
+        oyun.banka = 1500000000;
+        oyun.NakitTI.text = "1000000000";
+        oyun.NakitToBanka();
+        Assert.Equal(0, oyun.nakit);
+        Assert.Equal(1999999999, oyun.banka);
     }
 
-    // A negative, zero, too large or empty amount moves nothing.
+    // A negative, zero, too large or empty amount moves nothing; all but the negative one say the
+    // transfer failed.
     [Fact]
     public void BadAmountsMoveNothing()
     {
@@ -37,8 +45,10 @@ public class BankaTests
         oyun.NakitTI.text = "11";
         oyun.NakitToBanka();
         Assert.Equal("Transfer failed. Out of balance", oyun.AltBildirim);
+        oyun.AltBildirim = "";
         oyun.BankaTI.text = "";
-        Assert.Throws<FormatException>(oyun.BankaToNakit);
+        oyun.BankaToNakit();
+        Assert.Equal("Transfer failed. Out of balance", oyun.AltBildirim);
         Assert.Equal(10, oyun.nakit);
         Assert.Equal(0, oyun.banka);
     }

@@ -126,19 +126,18 @@ public class YeniOyunTests
         Assert.Equal(110, oyun.elmas);
     }
 
-    // Job 26: quitting clears the saved game, so the next start is a new game.
+    // Job 26: quitting saves the game as it stands, so the next start resumes it.
     [Fact]
-    public void Job26_QuitClearsTheSave()
+    public void Job26_QuitKeepsTheSave()
     {
         Nesneler oyun = Oyun.Yeni();
-        oyun.AddElmas(100);
         Scene.Wait(1.0);
-        Assert.True(PlayerPrefs.HasKey("nakit"));
+        oyun.AddElmas(100);
 
         EngineLoop.Quit();
-        Assert.False(PlayerPrefs.HasKey("nakit"));
-        Nesneler yeni = Scene.Build();
+        EngineLoop.Kill();
+        Nesneler devam = Scene.Build();
         Scene.Wait(0.1);
-        Assert.Equal(10, yeni.elmas);
+        Assert.Equal(110, devam.elmas);
     }
 }
