@@ -5538,22 +5538,22 @@ public class Nesneler : Singleton<Nesneler>
 
         // Sliders show the ratio of value to cap. For example, health 150 with a cap of 300 shows
         // 0.5. The energy slider is not updated at exactly 0, so it keeps its last value.
-        float HaplikEnerjs = saglik / SaglikVeri;
-        if (HaplikEnerjs <= 1)
+        float SaglikOrani = saglik / SaglikVeri;
+        if (SaglikOrani <= 1)
         {
-            SaglikSlider.value = HaplikEnerjs;
+            SaglikSlider.value = SaglikOrani;
         }
 
-        float YakplikEnerjs = aclik / AclikVeri;
-        if (YakplikEnerjs <= 1)
+        float AclikOrani = aclik / AclikVeri;
+        if (AclikOrani <= 1)
         {
-            BeslenmeSlider.value = YakplikEnerjs;
+            BeslenmeSlider.value = AclikOrani;
         }
 
-        float YenplikEnerjs = enerji / EnerjiVeri;
-        if (YenplikEnerjs <= 1 && YenplikEnerjs > 0)
+        float EnerjiOrani = enerji / EnerjiVeri;
+        if (EnerjiOrani <= 1 && EnerjiOrani > 0)
         {
-            EnerjiSlider.value = YenplikEnerjs;
+            EnerjiSlider.value = EnerjiOrani;
         }
 
         //OYUN SIRASINDA ALDIKLARIN GÖSTERİLMESİ
