@@ -6386,7 +6386,7 @@ public class Nesneler : Singleton<Nesneler>
         if (SlotKontrol == true && elmas >= SlotBet && SlotBet != 0)
         {
             elmas = elmas - SlotBet;
-            StartCoroutine(Wait());
+            StartCoroutine(SlotCevrimi());
             SlotBildirim = string.Empty;
 
         }
@@ -6444,27 +6444,27 @@ public class Nesneler : Singleton<Nesneler>
     /// Each reel changes 13 times at 0.1-second intervals, so three reels take about 3.9 seconds.
     /// Random.Range(0, 7) gives indices 0 to 6, one for each of the 7 symbols.
     /// </summary>
-    IEnumerator Wait()
+    IEnumerator SlotCevrimi()
     {
         SlotKontrol = false;
-        Sprite[] Sprite = { YediRowResim, BarRowResim, LimonRowResim, KarpuzRowResim, ElmasRowResim, KirazRowResim, TacRowResim };
+        Sprite[] SpriteSlot = { YediRowResim, BarRowResim, LimonRowResim, KarpuzRowResim, ElmasRowResim, KirazRowResim, TacRowResim };
 
         for (int i = 0; i < 13; i++)
         {
             random1 = Random.Range(0, 7);
-            Slot1.sprite = Sprite[random1];
+            Slot1.sprite = SpriteSlot[random1];
             yield return new WaitForSeconds(0.1f);
         }
         for (int i = 0; i < 13; i++)
         {
             random2 = Random.Range(0, 7);
-            Slot2.sprite = Sprite[random2];
+            Slot2.sprite = SpriteSlot[random2];
             yield return new WaitForSeconds(0.1f);
         }
         for (int i = 0; i < 13; i++)
         {
             random3 = Random.Range(0, 7);
-            Slot3.sprite = Sprite[random3];
+            Slot3.sprite = SpriteSlot[random3];
             yield return new WaitForSeconds(0.1f);
 
         }
@@ -6544,7 +6544,7 @@ public class Nesneler : Singleton<Nesneler>
         if (SlotKontrol == true && elmas >= ZarBet && ZarBet != 0)
         {
             elmas = elmas - ZarBet;
-            StartCoroutine(Wait1());
+            StartCoroutine(ZarCevrimi());
             ZarBildirim = string.Empty;
 
         }
@@ -6584,7 +6584,7 @@ public class Nesneler : Singleton<Nesneler>
     /// Random.Range(0, 6) gives faces at indices 0 to 5. Matching dice pay 5 times the bet: a bet
     /// of 10 returns 50, a net gain of 40.
     /// </summary>
-    IEnumerator Wait1()
+    IEnumerator ZarCevrimi()
     {
         SlotKontrol = false;
         Sprite[] SpriteZar = { ZarD1, ZarD2, ZarD3, ZarD4, ZarD5, ZarD6 };
