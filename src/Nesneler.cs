@@ -919,8 +919,8 @@ public class Nesneler : Singleton<Nesneler>
             }
             BildirimClass(2);
         }
-        var options2 = new ShowOptions { resultCallback = HandleShowResult2 };
-        Advertisement.Show("rewardedVideo", options2);
+        var options = new ShowOptions { resultCallback = HandleShowResultElmas };
+        Advertisement.Show("rewardedVideo", options);
     }
 
     private void OnApplicationQuit()
@@ -931,9 +931,9 @@ public class Nesneler : Singleton<Nesneler>
     /// <summary>
     /// Only a finished ad grants the 10 diamonds. A skipped or failed ad changes nothing.
     /// </summary>
-    private void HandleShowResult2(ShowResult result2)
+    private void HandleShowResultElmas(ShowResult result)
     {
-        switch (result2)
+        switch (result)
         {
             case ShowResult.Finished:
                 if (DilDegeri == 0)
@@ -1158,7 +1158,7 @@ public class Nesneler : Singleton<Nesneler>
             }
             BildirimClass(2);
         }
-        var options = new ShowOptions { resultCallback = HandleShowResult };
+        var options = new ShowOptions { resultCallback = HandleShowResultPolis };
         Advertisement.Show("rewardedVideo", options);
     }
 
@@ -1202,7 +1202,7 @@ public class Nesneler : Singleton<Nesneler>
     /// <summary>
     /// A finished ad clears the police screen. A skipped or failed ad keeps it open.
     /// </summary>
-    private void HandleShowResult(ShowResult result)
+    private void HandleShowResultPolis(ShowResult result)
     {
         switch (result)
         {
