@@ -3323,17 +3323,17 @@ public class Nesneler : Singleton<Nesneler>
             BankaTI.text = string.Empty;
             if (DilDegeri == 0)
             {
-                BankaTI.GetComponent<InputField>().placeholder.GetComponent<Text>().text = ("Bankadan Nakite Aktar");
+                BankaTI.placeholder.GetComponent<Text>().text = ("Bankadan Nakite Aktar");
                 AltBildirim = ("TRANSFER BAŞARILI");
             }
             if (DilDegeri == 1)
             {
-                BankaTI.GetComponent<InputField>().placeholder.GetComponent<Text>().text = ("Transfer from Bank to Cash");
+                BankaTI.placeholder.GetComponent<Text>().text = ("Transfer from Bank to Cash");
                 AltBildirim = ("TRANSFER SUCCESSFUL");
             }
             if (DilDegeri == 2)
             {
-                BankaTI.GetComponent<InputField>().placeholder.GetComponent<Text>().text = ("Перевод из банка в наличные");
+                BankaTI.placeholder.GetComponent<Text>().text = ("Перевод из банка в наличные");
                 AltBildirim = ("ТРАНСФЕР УСПЕШНЫМ");
             }
             BildirimClass(1);
@@ -3384,17 +3384,17 @@ public class Nesneler : Singleton<Nesneler>
             NakitTI.text = string.Empty;
             if (DilDegeri == 0)
             {
-                NakitTI.GetComponent<InputField>().placeholder.GetComponent<Text>().text = ("Nakitten Bankaya Aktar");
+                NakitTI.placeholder.GetComponent<Text>().text = ("Nakitten Bankaya Aktar");
                 AltBildirim = ("TRANSFER BAŞARILI");
             }
             if (DilDegeri == 1)
             {
-                NakitTI.GetComponent<InputField>().placeholder.GetComponent<Text>().text = ("Transfer from Cash to Bank");
+                NakitTI.placeholder.GetComponent<Text>().text = ("Transfer from Cash to Bank");
                 AltBildirim = ("TRANSFER SUCCESSFUL");
             }
             if (DilDegeri == 2)
             {
-                NakitTI.GetComponent<InputField>().placeholder.GetComponent<Text>().text = ("Перевод из кассы в банк");
+                NakitTI.placeholder.GetComponent<Text>().text = ("Перевод из кассы в банк");
                 AltBildirim = ("ТРАНСФЕР УСПЕШНЫМ");
             }
             BildirimClass(1);
