@@ -797,10 +797,10 @@ public class Nesneler : Singleton<Nesneler>
         {
             enerji += Random.Range(1, 40);
             // With the energy premium, any tick that finds energy below the maximum sets it
-            // straight to 300.
+            // straight to EnerjiVeri.
             if (EnerjiPremium == true)
             {
-                enerji = 300;
+                enerji = EnerjiVeri;
             }
         }
     }
